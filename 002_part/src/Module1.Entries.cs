@@ -15,7 +15,8 @@ namespace asPasswordDialogCLR
 
 /// <summary>
 /// The entry table of a password dialog object. The object's first slot points to it, and each
-/// entry takes the object as its first parameter.
+/// entry takes the object as its first parameter. The entries are kept as void* and cast at the
+/// call, since Mono 6.8 crashes loading a struct whose fields are function-pointer types.
 /// </summary>
 internal unsafe struct I2PasswordDialog
 {
