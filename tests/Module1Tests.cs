@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace asPasswordDialog_NET.Tests
@@ -15,6 +16,24 @@ namespace asPasswordDialog_NET.Tests
 
             Assert.Equal(EnumPasswordValidatorResultNET.Valid, validate(validator, "Abcdef1!", new CasPasswordPolicyNET()));
             Assert.Equal(EnumPasswordValidatorResultNET.Invalid_minNumbers, validate(validator, "Abcdefg!", new CasPasswordPolicyNET()));
+        }
+
+        [Fact]
+        public void Create_PasswordDialog_WorksOnAWorkerThread()
+        {
+            // A thread-pool thread runs in the multi-threaded apartment, as a host's worker does.
+            int result = Task.Run(() =>
+            {
+                unsafe
+                {
+                    I2PasswordDialog** dialog = Module1.Create_PasswordDialog();
+
+                    return ((delegate*<I2PasswordDialog**, CasPasswordDialogPropertiesNET, int>)(*dialog)->setPasswordDialogProperties)(dialog, new CasPasswordDialogPropertiesNET())
+                        + ((delegate*<I2PasswordDialog**, CasPasswordPolicyNET, int>)(*dialog)->setPasswordPolicy)(dialog, new CasPasswordPolicyNET());
+                }
+            }).Result;
+
+            Assert.Equal(0, result);
         }
 
         [Fact]

@@ -1,3 +1,5 @@
+using System;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 
 namespace asPasswordDialog_NET
@@ -16,9 +18,6 @@ namespace asPasswordDialog_NET
 
         public CasPasswordDialogNET()
         {
-            // WPF windows need a single-threaded apartment, and the dialog window is created and
-            // shown on the calling thread.
-            System.Threading.Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
         }
 
         public int setPasswordDialogProperties(CasPasswordDialogPropertiesNET dialogProperties)
@@ -35,6 +34,36 @@ namespace asPasswordDialog_NET
 
         public CasPasswordDialogResultNET showPasswordDialog(EnumPasswordDialogUsageNET dialogUsage, I2PasswordVerifierNET passwordVerifier)
         {
+            // WPF windows need a single-threaded apartment. A caller on any other thread waits
+            // while the dialog is created and shown on a new thread of that apartment, and gets
+            // its result or its exception.
+            if (Thread.CurrentThread.GetApartmentState() != ApartmentState.STA)
+            {
+                CasPasswordDialogResultNET result = null;
+                Exception error = null;
+                Thread dialogThread = new Thread(() =>
+                {
+                    try
+                    {
+                        result = showPasswordDialog(dialogUsage, passwordVerifier);
+                    }
+                    catch (Exception e)
+                    {
+                        error = e;
+                    }
+                });
+                dialogThread.SetApartmentState(ApartmentState.STA);
+                dialogThread.Start();
+                dialogThread.Join();
+
+                if (error != null)
+                {
+                    ExceptionDispatchInfo.Capture(error).Throw();
+                }
+
+                return result;
+            }
+
             // Missing properties or policy fall back to defaults, which then stay on this
             // instance.
             if (m_dialogProperties == null)
